@@ -11,8 +11,7 @@ namespace NSKDIO_TestAP
 
             try
             {
-                // A nonzero result skips ListDevice and leaves the device list empty. An exception
-                // instead falls through and still enumerates.
+                // A nonzero result or an exception skips ListDevice and leaves the device list empty.
                 UInt32 Ret = NSKDIO.NSKDIO_DLL_Init();
                 if (Ret != 0)
                 {
@@ -25,6 +24,7 @@ namespace NSKDIO_TestAP
             catch (Exception ex)
             {
                 MessageBox.Show("XCare_Monitor_Client error!\r\n" + ex.ToString() + "\r\n\r\n" + ex.StackTrace);
+                return;
             }
             ListDevice();
         }
@@ -54,6 +54,36 @@ namespace NSKDIO_TestAP
                 DIOLevel |= 2;
             else
                 DIOLevel &= 0xFD;
+
+            if (checkBox_DO_03.Checked)
+                DIOLevel |= 4;
+            else
+                DIOLevel &= 0xFB;
+
+            if (checkBox_DO_04.Checked)
+                DIOLevel |= 8;
+            else
+                DIOLevel &= 0xF7;
+
+            if (checkBox_DO_05.Checked)
+                DIOLevel |= 0x10;
+            else
+                DIOLevel &= 0xEF;
+
+            if (checkBox_DO_06.Checked)
+                DIOLevel |= 0x20;
+            else
+                DIOLevel &= 0xDF;
+
+            if (checkBox_DO_07.Checked)
+                DIOLevel |= 0x40;
+            else
+                DIOLevel &= 0xBF;
+
+            if (checkBox_DO_08.Checked)
+                DIOLevel |= 0x80;
+            else
+                DIOLevel &= 0x7F;
 
             try
             {

@@ -31,6 +31,7 @@ namespace NSKDIO_TestAP
 
         [DllImport("NSKDIO.dll")]
         //QUATADEX_API bool__stdcall NSKDIO_DLL_UnInit();
+        [return: MarshalAs(UnmanagedType.I1)]
         public static extern bool
         NSKDIO_DLL_UnInit();
 

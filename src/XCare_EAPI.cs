@@ -16,8 +16,8 @@ namespace NSKDIO_TestAP
         public const uint EAPI_GPIO_ID5         = 0x5;
         public const uint EAPI_GPIO_ID6         = 0x6;
         public const uint EAPI_GPIO_ID7         = 0x7;
-        public const uint EAPI_GPIO_ID8         = 0x7;
-        public const uint EAPI_GPIO_ID9         = 0x7;
+        public const uint EAPI_GPIO_ID8         = 0x8;
+        public const uint EAPI_GPIO_ID9         = 0x9;
         public const uint EAPI_GPIO_ID10        = 0x0A;
         public const uint EAPI_GPIO_ID11        = 0x0B;
         public const uint EAPI_GPIO_ID12        = 0x0C;
@@ -64,11 +64,12 @@ namespace NSKDIO_TestAP
         NSKDIO_test();
  
         /// <summary>
-        /// A bool return is marshalled as a 4-byte Win32 BOOL by default, so any nonzero value
-        /// reads as true.
+        /// The native bool is one byte, so the return is marshalled as I1 and not as a 4-byte
+        /// Win32 BOOL.
         /// </summary>
         [DllImport("NSKDIO.dll")]
         //QUATADEX_API bool__stdcall JD60N_DLL_Init();
+        [return: MarshalAs(UnmanagedType.I1)]
         public static extern bool
         JD60N_DLL_Init();
  

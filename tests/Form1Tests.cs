@@ -90,18 +90,20 @@ namespace NSKDIO_TestAP.Tests
         }
 
         [Fact]
-        public void Set_SendsTicksOfDO01AndDO02ToCard0()
+        public void Set_SendsTheTicksOfTheOutputsToCard0()
         {
             using (Form1 form = Start("2:0:5:1", null))
             {
                 Field<CheckBox>(form, "checkBox_DO_01").Checked = true;
                 Field<CheckBox>(form, "checkBox_DO_02").Checked = true;
+                Field<CheckBox>(form, "checkBox_DO_08").Checked = true;
                 Assert.Null(Click(form, "button1"));
                 Field<CheckBox>(form, "checkBox_DO_01").Checked = false;
                 Field<CheckBox>(form, "checkBox_DO_02").Checked = false;
+                Field<CheckBox>(form, "checkBox_DO_08").Checked = false;
 
                 Assert.Null(Click(form, "button2"));
-                Assert.Equal(new[] { true, true, false, false, false, false, false, false }, Outputs(form));
+                Assert.Equal(new[] { true, true, false, false, false, false, false, true }, Outputs(form));
             }
         }
 
