@@ -222,16 +222,16 @@ namespace NSKDIO_TestAP
         void ListDevice()
         {
             String Str;
-            DEVICE_INFO_T TT = new DEVICE_INFO_T();
+            DEVICE_INFO_T DeviceInfo = new DEVICE_INFO_T();
 
             int DevCount = NSKDIO.NSKDIO_DeviceCount();
             for (int i = 0; i < DevCount; i++)
             {
-                NSKDIO.NSKDIO_GetDevice(i, ref TT);
-                Str = TT.DeviceID.ToString();
-                Str += " : Bus " + TT.DeviceBusNum.ToString();
-                Str += " : Dev " + TT.DeviceDevNum.ToString();
-                Str += " : fun " + TT.DeviceFuncNum.ToString();
+                NSKDIO.NSKDIO_GetDevice(i, ref DeviceInfo);
+                Str = DeviceInfo.DeviceID.ToString();
+                Str += " : Bus " + DeviceInfo.DeviceBusNum.ToString();
+                Str += " : Dev " + DeviceInfo.DeviceDevNum.ToString();
+                Str += " : fun " + DeviceInfo.DeviceFuncNum.ToString();
 
                 comboBox_NSKDIO_List.Items.Add(Str);
                 if (i == 0)

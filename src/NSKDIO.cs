@@ -43,7 +43,7 @@ namespace NSKDIO_TestAP
         [DllImport("NSKDIO.dll")]
         //__declspec(dllexport) int NSKDIO_GetDevice(int deviceID, DEVICE_INFO_T&);
         public static extern int
-        NSKDIO_GetDevice(int deviceID, ref DEVICE_INFO_T TT);
+        NSKDIO_GetDevice(int deviceID, ref DEVICE_INFO_T DeviceInfo);
 
         /// <summary>
         /// Fills one 16-bit word with the inputs in the low byte and the outputs in the high byte,
